@@ -21,7 +21,7 @@ public class AdUIHandling : MonoBehaviour {
 	void Update () {
 	}
 
-    private void OnGUIs()
+    private void OnGUI()
     {
 
         // Each button spans the full screen width and is 70 pixels tall, stacked down from the top
@@ -56,12 +56,12 @@ public class AdUIHandling : MonoBehaviour {
                 Debug.Log("OnPause");
             
         }
-        if (GUI.Button(new Rect(0, 250, Screen.width, 70), "OnGameOber"))
+        if (GUI.Button(new Rect(0, 250, Screen.width, 70), "OnGameOver"))
         {
 
             AdConstants.currentState = AdConstants.States.OnGameOver;
             GameObject.FindGameObjectWithTag("UI").GetComponent<AdManager>().ChangeState();
-            Debug.Log("OnPause");
+            Debug.Log("OnGameOver");
 
         }
     }
